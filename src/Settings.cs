@@ -1,0 +1,7 @@
+namespace DPS
+{
+    public static class Settings
+    {
+        public static bool AutoFireBow = true;
+    }
+}
